@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class gamedata : MonoBehaviour {
+	public static int beds;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class gamemaster : MonoBehaviour {
+	public static int trackbed;
+}
